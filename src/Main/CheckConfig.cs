@@ -1,0 +1,9 @@
+namespace TsPowerAdmin.Main
+{
+	/// <summary>
+	/// Declares no state or behaviour of its own.
+	/// </summary>
+	internal class CheckConfig
+	{
+	}
+}
