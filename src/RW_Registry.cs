@@ -74,9 +74,9 @@ namespace TsPowerAdmin
                 RegKey = Registry.CurrentUser.OpenSubKey(Key);
                 if (RegKey != null)
                 {
-                    // Registry value names are case-insensitive, so "DOMAIN" finds the value
-                    // written as "domain". The cast throws if the stored value is not a string.
-                    try { return (String)RegKey.GetValue(Value.ToUpper());} 
+                    // The name is read as the setters write it: not every registry matches value
+                    // names regardless of case. The cast throws if the stored value is not a string.
+                    try { return (String)RegKey.GetValue(Value);} 
                     catch (Exception err) { MessageBox.Show(err + "Reading registry " + Value); return null; }
                 }
                 else { MessageBox.Show(Value + " Does not exist"); return null; }

@@ -118,6 +118,8 @@ namespace TsPowerAdmin
             // START Mapping/Populating first lay Folders
             //============================================================================
             ConfigurationSettingsFolder.Children.Add(ConnectionSettingsFolder);
+            SQLSettingsFolder.ViewDescriptions.Add(SQLSettings);
+            ConfigurationSettingsFolder.Children.Add(SQLSettingsFolder);
             
 
             RootNode.Children.Add(ConfigurationSettingsFolder);
