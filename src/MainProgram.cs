@@ -984,7 +984,6 @@ namespace TsPowerAdmin
                         EndProcess.EndProcess(rw.Get_Tskill_Path()+"tskill.exe", lblSelectedTerminal.Text, txtProcessID.Text, txtProcessID.Text);
                         RefreshProcesses();
                         GetProcess(this.txtSessionID.Text, this.txtUsername.Text, this.lblSelectedTerminal.Text);
-                        GetProcess(this.txtSessionID.Text, this.txtUsername.Text, this.lblSelectedTerminal.Text);
                     }
                     else
                     {
