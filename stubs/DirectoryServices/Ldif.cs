@@ -69,7 +69,7 @@ namespace System.DirectoryServices
         {
             string folder = Path.GetDirectoryName(typeof(LdifDirectory).Assembly.Location);
             string file = Path.Combine(folder, domain + ".ldif");
-            if (domain == "" || domain.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || !File.Exists(file))
+            if (!File.Exists(file))
             {
                 throw new COMException("The server is not operational.", unchecked((int)0x8007203A));
             }
