@@ -65,7 +65,7 @@ namespace TsPowerAdmin.Tests
             server.LogOutUser("127.0.0.1", session.Id.ToString());
             Assert.True(session.WaitForExit(5000));
             Assert.DoesNotContain(server.GetSessionInfo("localhost", Environment.UserName).Cast<string>(),
-                                  info => info.Split(';')[1] == session.Id.ToString());
+                                  info => info.Split(';').ElementAtOrDefault(1) == session.Id.ToString());
             Assert.Equal(new[] { "" }, server.GetSessionInfo("localhost", "nosuchuser").Cast<string>());
         }
 
