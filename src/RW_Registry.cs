@@ -11,20 +11,19 @@ namespace TsPowerAdmin
     class RW_Registry
     {
         /// <summary>
-        /// Holds the last key opened by a check or read. Each call replaces it.
+        /// Holds the last key opened by a check, create or read. Each call closes it when done.
         /// </summary>
         RegistryKey RegKey;
         string Key = "Software\\pelrarix.net\\TsPowerAdmin 1.0";
         string SubKey = "Software\\pelrarix.net";
          
         /// <summary>
-        /// Reports only whether Key exists. It opens it read-only and leaves the opened key in
-        /// RegKey.
+        /// Reports only whether Key exists. It opens it read-only into RegKey and closes it again.
         /// </summary>
         private bool Check_Reg_Keys()
         {
             RegKey = Registry.CurrentUser.OpenSubKey(Key);
-            if (RegKey != null) { return true; } else { return false; }
+            if (RegKey != null) { RegKey.Close(); return true; } else { return false; }
         }
         
         /// <summary>
@@ -36,6 +35,7 @@ namespace TsPowerAdmin
             try
             {
                RegKey = Registry.CurrentUser.CreateSubKey(Key);
+               RegKey.Close();
             }
             catch (Exception err)
             {
@@ -56,6 +56,7 @@ namespace TsPowerAdmin
                 // SetValue throw.
                 reg = Registry.CurrentUser.OpenSubKey(Key, true);
                 reg.SetValue(String_Value, Value);
+                reg.Close();
             }
             catch (Exception err)
             {
@@ -78,6 +79,7 @@ namespace TsPowerAdmin
                     // names regardless of case. The cast throws if the stored value is not a string.
                     try { return (String)RegKey.GetValue(Value);} 
                     catch (Exception err) { MessageBox.Show(err + "Reading registry " + Value); return null; }
+                    finally { RegKey.Close(); }
                 }
                 else { MessageBox.Show(Value + " Does not exist"); return null; }
             }
