@@ -123,10 +123,10 @@ namespace TsPowerAdmin
             try
             {
                 //Create DirectoryEntry object for search root
-                DirectoryEntry RootEntry = new DirectoryEntry(LDAP_Path());
+                using DirectoryEntry RootEntry = new DirectoryEntry(LDAP_Path());
 
                 //Create new DirectorySearcher
-                DirectorySearcher Searcher = new DirectorySearcher();
+                using DirectorySearcher Searcher = new DirectorySearcher();
                 Searcher.SearchRoot = RootEntry;
 
                 //Set search filter
@@ -149,10 +149,10 @@ namespace TsPowerAdmin
             try
             {
                 //Create DirectoryEntry object for search root
-                DirectoryEntry RootEntry = new DirectoryEntry(LDAP_Path());
+                using DirectoryEntry RootEntry = new DirectoryEntry(LDAP_Path());
 
                 //Create new DirectorySearcher
-                DirectorySearcher Searcher = new DirectorySearcher();
+                using DirectorySearcher Searcher = new DirectorySearcher();
                 Searcher.SearchRoot = RootEntry;
 
                 //Set search filter
@@ -176,17 +176,17 @@ namespace TsPowerAdmin
         public bool ChangePassword(String ou, string username, string password)
         {
             bool Passwordresult = false;
-            DirectoryEntry RootEntry = new DirectoryEntry(ou);
-            DirectorySearcher Searcher = new DirectorySearcher();
+            using DirectoryEntry RootEntry = new DirectoryEntry(ou);
+            using DirectorySearcher Searcher = new DirectorySearcher();
             Searcher.SearchRoot = RootEntry;
             Searcher.Filter = ("(samaccountname=" + EscapeLdapFilter(username) + ")");
 
             //Execute the search and return all results.
-            SearchResultCollection Results = Searcher.FindAll();
+            using SearchResultCollection Results = Searcher.FindAll();
 
             foreach (SearchResult result in Results)
             {
-                DirectoryEntry DomainEntry = result.GetDirectoryEntry();
+                using DirectoryEntry DomainEntry = result.GetDirectoryEntry();
                 // Checked first because Value is null on an empty property.
                 if (DomainEntry.Properties["samaccountname"].Count.ToString() != "0")
                 {
@@ -205,14 +205,14 @@ namespace TsPowerAdmin
 
         public StringCollection GetUserGroups(string username)
         {
-            SearchResultCollection Results = Search_User(username);
+            using SearchResultCollection Results = Search_User(username);
             StringCollection Groups = new StringCollection();
             string Description = "";
             try
             {
                 foreach (SearchResult result in Results)
                 {
-                    DirectoryEntry DomainEntry = result.GetDirectoryEntry();
+                    using DirectoryEntry DomainEntry = result.GetDirectoryEntry();
                     int DomainResult = DomainEntry.Properties["samaccountname"].Count;
                     if (DomainResult.ToString() != "0")
                     {
@@ -222,7 +222,7 @@ namespace TsPowerAdmin
                         {
                             // Wraps each group object returned by Groups so its properties can be
                             // read. Groups without a name are skipped.
-                            DirectoryEntry GroupDirectoryEntry = new DirectoryEntry(Group);
+                            using DirectoryEntry GroupDirectoryEntry = new DirectoryEntry(Group);
                             int getGroupDirectoryEntryCount = GroupDirectoryEntry.Properties["name"].Count;
                             if (getGroupDirectoryEntryCount.ToString() != "0")
                             {

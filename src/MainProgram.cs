@@ -77,7 +77,7 @@ namespace TsPowerAdmin
                             //Execute search
                             try
                             {
-                                SearchResultCollection searchResults = Search_User.Search_Users(txtSearch.Text);
+                                using SearchResultCollection searchResults = Search_User.Search_Users(txtSearch.Text);
 
                                 DirectoryEntry DirE;
                                 TreeNode TeN;
@@ -95,6 +95,7 @@ namespace TsPowerAdmin
                                         TeN.Tag = DirE.Properties["samaccountname"].Value.ToString();
                                         this.tvUserSearchResult.Nodes.Add(TeN);
                                     }
+                                    DirE.Dispose();
                                 }
                             }
                             catch
@@ -159,11 +160,11 @@ namespace TsPowerAdmin
                 // reference.
                 if (this.tvUserSearchResult.SelectedNode.Text != "Could not find anything")
                 {
-                    SearchResultCollection get_user_search = Search_User.Search_User(this.tvUserSearchResult.SelectedNode.Tag.ToString());
+                    using SearchResultCollection get_user_search = Search_User.Search_User(this.tvUserSearchResult.SelectedNode.Tag.ToString());
 
                     foreach (SearchResult sr in get_user_search)
                     {
-                        DirectoryEntry DirE = sr.GetDirectoryEntry();
+                        using DirectoryEntry DirE = sr.GetDirectoryEntry();
 
                         // The userAccountControl bits are tested one at a time, so any combination
                         // can show. The checkboxes start cleared by RefreshView, so a bit that is

@@ -9,12 +9,13 @@ using System.Runtime.InteropServices;
 
 namespace System.DirectoryServices
 {
-    public class DirectoryEntry
+    public class DirectoryEntry : IDisposable
     {
         private readonly string domain;
         private readonly string dn;
         private LdifDirectory directory;
         private LdifDirectory.Entry entry;
+        private bool disposed;
 
         public DirectoryEntry(string path)
         {
@@ -63,6 +64,10 @@ namespace System.DirectoryServices
         /// </summary>
         internal LdifDirectory.Entry Bind()
         {
+            if (disposed)
+            {
+                throw new ObjectDisposedException(GetType().Name);
+            }
             if (directory == null)
             {
                 directory = LdifDirectory.Load(domain);
@@ -111,6 +116,16 @@ namespace System.DirectoryServices
         public void CommitChanges()
         {
             Directory.Save();
+        }
+
+        /// <summary>
+        /// Lets go of the domain's file as read at the bind; the entry can't be used after.
+        /// </summary>
+        public void Dispose()
+        {
+            directory = null;
+            entry = null;
+            disposed = true;
         }
     }
 
@@ -166,7 +181,10 @@ namespace System.DirectoryServices
         }
     }
 
-    public class DirectorySearcher
+    /// <summary>
+    /// The searcher and its results hold no handle here, so Dispose has nothing to let go of.
+    /// </summary>
+    public class DirectorySearcher : IDisposable
     {
         public DirectoryEntry SearchRoot { get; set; }
         public string Filter { get; set; }
@@ -188,9 +206,13 @@ namespace System.DirectoryServices
             }
             return new SearchResultCollection(results);
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class SearchResultCollection : IEnumerable
+    public class SearchResultCollection : IEnumerable, IDisposable
     {
         private readonly List<SearchResult> results;
 
@@ -202,6 +224,10 @@ namespace System.DirectoryServices
         public IEnumerator GetEnumerator()
         {
             return results.GetEnumerator();
+        }
+
+        public void Dispose()
+        {
         }
     }
 
