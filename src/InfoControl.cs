@@ -206,7 +206,7 @@ namespace TsPowerAdmin
             this.lbProgramChanges.Name = "lbProgramChanges";
             this.lbProgramChanges.Size = new System.Drawing.Size(783, 225);
             this.lbProgramChanges.TabIndex = 0;
-            this.lbProgramChanges.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.lbProgramChanges.SelectedIndexChanged += new System.EventHandler(this.lbProgramChanges_SelectedIndexChanged);
             // 
             // tpAboutTsPowerAdmin
             // 
@@ -299,7 +299,7 @@ namespace TsPowerAdmin
         {
         }
 
-        private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void lbProgramChanges_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
     }

@@ -116,7 +116,7 @@ namespace TsPowerAdmin
             this.tpProgramConfiguration.TabIndex = 0;
             this.tpProgramConfiguration.Text = "Program Configuration";
             this.tpProgramConfiguration.UseVisualStyleBackColor = true;
-            this.tpProgramConfiguration.Click += new System.EventHandler(this.tabPage1_Click);
+            this.tpProgramConfiguration.Click += new System.EventHandler(this.tpProgramConfiguration_Click);
             // 
             // gbTsKill
             // 
@@ -478,7 +478,7 @@ namespace TsPowerAdmin
             this.Controls.Add(this.panel1);
             this.Name = "MainControl";
             this.Size = new System.Drawing.Size(867, 633);
-            this.Load += new System.EventHandler(this.ConfigureControl_Load);
+            this.Load += new System.EventHandler(this.MainControl_Load);
             this.panel1.ResumeLayout(false);
             this.tabControl1.ResumeLayout(false);
             this.tpProgramConfiguration.ResumeLayout(false);

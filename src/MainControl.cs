@@ -215,12 +215,12 @@ namespace TsPowerAdmin
             reg_value_save.Set_Session_Message_Value(rtbSessionCustomMessage.Text);
         }
 
-        private void ConfigureControl_Load(object sender, EventArgs e)
+        private void MainControl_Load(object sender, EventArgs e)
         {
             GetInfo();
         }
 
-        private void tabPage1_Click(object sender, EventArgs e)
+        private void tpProgramConfiguration_Click(object sender, EventArgs e)
         {
 
         }

@@ -318,7 +318,7 @@ namespace TsPowerAdmin
             // scontain_Search_Result.Panel2
             // 
             this.scontain_Search_Result.Panel2.Controls.Add(this.scMainView);
-            this.scontain_Search_Result.Panel2.Paint += new System.Windows.Forms.PaintEventHandler(this.splitContainer1_Panel2_Paint);
+            this.scontain_Search_Result.Panel2.Paint += new System.Windows.Forms.PaintEventHandler(this.scontain_Search_Result_Panel2_Paint);
             this.scontain_Search_Result.Size = new System.Drawing.Size(1005, 720);
             this.scontain_Search_Result.SplitterDistance = 164;
             this.scontain_Search_Result.TabIndex = 3;
@@ -687,7 +687,7 @@ namespace TsPowerAdmin
             this.tvServerAssigned.ShowRootLines = false;
             this.tvServerAssigned.Size = new System.Drawing.Size(178, 97);
             this.tvServerAssigned.TabIndex = 1;
-            this.tvServerAssigned.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
+            this.tvServerAssigned.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvServerAssigned_AfterSelect);
             // 
             // lblServers
             // 
@@ -760,7 +760,7 @@ namespace TsPowerAdmin
             this.btnKillSelectedProcess.TabIndex = 3;
             this.btnKillSelectedProcess.Text = "Kill selected process";
             this.btnKillSelectedProcess.UseVisualStyleBackColor = true;
-            this.btnKillSelectedProcess.Click += new System.EventHandler(this.button4_Click);
+            this.btnKillSelectedProcess.Click += new System.EventHandler(this.btnKillSelectedProcess_Click);
             // 
             // lblProcessID
             // 
@@ -858,7 +858,7 @@ namespace TsPowerAdmin
             this.tvRunningProcesses.ShowRootLines = false;
             this.tvRunningProcesses.Size = new System.Drawing.Size(183, 224);
             this.tvRunningProcesses.TabIndex = 4;
-            this.tvRunningProcesses.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect_1);
+            this.tvRunningProcesses.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvRunningProcesses_AfterSelect);
             // 
             // gbProcessOptions
             // 
@@ -890,7 +890,7 @@ namespace TsPowerAdmin
             this.btnStartProcess.TabIndex = 4;
             this.btnStartProcess.Text = "Run Application on remote server";
             this.btnStartProcess.UseVisualStyleBackColor = true;
-            this.btnStartProcess.Click += new System.EventHandler(this.button5_Click);
+            this.btnStartProcess.Click += new System.EventHandler(this.btnStartProcess_Click);
             // 
             // rbSelectedServerProcesses
             // 
@@ -924,7 +924,7 @@ namespace TsPowerAdmin
             this.btnGetProcesses.TabIndex = 0;
             this.btnGetProcesses.Text = "Get Processes";
             this.btnGetProcesses.UseVisualStyleBackColor = true;
-            this.btnGetProcesses.Click += new System.EventHandler(this.button3_Click);
+            this.btnGetProcesses.Click += new System.EventHandler(this.btnGetProcesses_Click);
             // 
             // tcUserInfo
             // 
@@ -1439,7 +1439,7 @@ namespace TsPowerAdmin
             this.btnSavePasswordChanges.TabIndex = 4;
             this.btnSavePasswordChanges.Text = "Save Changes";
             this.btnSavePasswordChanges.UseVisualStyleBackColor = true;
-            this.btnSavePasswordChanges.Click += new System.EventHandler(this.button2_Click);
+            this.btnSavePasswordChanges.Click += new System.EventHandler(this.btnSavePasswordChanges_Click);
             // 
             // txtPasswordRetype
             // 
@@ -1532,7 +1532,7 @@ namespace TsPowerAdmin
             this.lklPasswordUltimate.TabIndex = 8;
             this.lklPasswordUltimate.TabStop = true;
             this.lklPasswordUltimate.Text = "Ultimate Password Example";
-            this.lklPasswordUltimate.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.lklPasswordUltimate.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lklPasswordUltimate_LinkClicked);
             // 
             // rbPasswordUltimate
             // 
@@ -1586,7 +1586,7 @@ namespace TsPowerAdmin
             this.btnGeneratePassword.TabIndex = 3;
             this.btnGeneratePassword.Text = "Generate Password";
             this.btnGeneratePassword.UseVisualStyleBackColor = true;
-            this.btnGeneratePassword.Click += new System.EventHandler(this.button1_Click);
+            this.btnGeneratePassword.Click += new System.EventHandler(this.btnGeneratePassword_Click);
             // 
             // rbPasswordExtreme
             // 
@@ -1626,7 +1626,7 @@ namespace TsPowerAdmin
             this.Controls.Add(this.ssOptions);
             this.Name = "MainProgram";
             this.Size = new System.Drawing.Size(1005, 720);
-            this.Load += new System.EventHandler(this.SelectionControl_Load);
+            this.Load += new System.EventHandler(this.MainProgram_Load);
             this.scontain_Search_Result.Panel1.ResumeLayout(false);
             this.scontain_Search_Result.Panel2.ResumeLayout(false);
             this.scontain_Search_Result.ResumeLayout(false);

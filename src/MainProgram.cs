@@ -19,7 +19,7 @@ namespace TsPowerAdmin
 
         #region On Load stuffs
 
-        private void SelectionControl_Load(object sender, EventArgs e)
+        private void MainProgram_Load(object sender, EventArgs e)
         {
             
         }
@@ -29,7 +29,7 @@ namespace TsPowerAdmin
 
         }
         
-        private void splitContainer1_Panel2_Paint(object sender, PaintEventArgs e)
+        private void scontain_Search_Result_Panel2_Paint(object sender, PaintEventArgs e)
         {
 
         }
@@ -213,8 +213,8 @@ namespace TsPowerAdmin
                         {
                             this.txtUsername.Text = DirE.Properties["samaccountname"].Value.ToString();
                             // The parent path and the object's own path go into hidden labels.
-                            // Later handlers read them as state, and button2_Click passes
-                            // lblUsersOU to ChangePassword as the user's directory path.
+                            // Later handlers read them as state, and btnSavePasswordChanges_Click
+                            // passes lblUsersOU to ChangePassword as the user's directory path.
                             lblOU.Text = DirE.Parent.Path.ToString();
                             lblUsersOU.Text = DirE.Path.ToString();
                         }
@@ -667,7 +667,7 @@ namespace TsPowerAdmin
 
         }
 
-        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        private void tvServerAssigned_AfterSelect(object sender, TreeViewEventArgs e)
         {
             RefreshTerminalView();
             RefreshSessionView();
@@ -762,7 +762,7 @@ namespace TsPowerAdmin
             txtProcessSessionID.Text = "";
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnGetProcesses_Click(object sender, EventArgs e)
         {
             RefreshProcesses();
             GetProcess(this.txtSessionID.Text, this.txtUsername.Text, this.lblSelectedTerminal.Text);
@@ -888,7 +888,7 @@ namespace TsPowerAdmin
             }
         }
 
-        private void treeView1_AfterSelect_1(object sender, TreeViewEventArgs e)
+        private void tvRunningProcesses_AfterSelect(object sender, TreeViewEventArgs e)
         {
             // Selecting a node without a Tag would throw here. Only process nodes built by
             // GetProcess are added to this tree.
@@ -905,7 +905,7 @@ namespace TsPowerAdmin
             RefreshProcesses();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnGeneratePassword_Click(object sender, EventArgs e)
         {
             PasswordGenerator PSG = new PasswordGenerator();
 
@@ -945,12 +945,12 @@ namespace TsPowerAdmin
             MessageBox.Show("Extreme password includes Lower-case, Upper-case, numeric and special characters like this\nPassword : b-3G7T&ad6S+A\nMinimum character length is 12 and maximum character length is 17", "Extreme Password Example");
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lklPasswordUltimate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             MessageBox.Show("Ultimate password includes Lower-case, Upper-case, numeric and extra special characters like this\nPassword : g(2J9dX?Y6,r3pK>M;y7}8AxCf5!e\nMinimum character length is 20 and maximum character length is 30", "Ultimate Password Example");
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void btnStartProcess_Click(object sender, EventArgs e)
         {
             TerminalServer StartNewProcess = new TerminalServer();
             if (lblSelectedTerminal.Text != "SelectedTerminal")
@@ -968,7 +968,7 @@ namespace TsPowerAdmin
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnKillSelectedProcess_Click(object sender, EventArgs e)
         {
             TerminalServer EndProcess = new TerminalServer();
             RW_Registry rw = new RW_Registry();
@@ -1009,7 +1009,7 @@ namespace TsPowerAdmin
             txtPasswordRetype.Text = "";
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnSavePasswordChanges_Click(object sender, EventArgs e)
         {
             ActiveDirectoryConnection AD_ChangePassword = new ActiveDirectoryConnection();
             bool Changed = false;
@@ -1060,7 +1060,7 @@ namespace TsPowerAdmin
         private void btnSenttopasswords_Click(object sender, EventArgs e)
         {
             // The retype box is filled from the new-password box, so the match check in
-            // button2_Click always passes for a generated password.
+            // btnSavePasswordChanges_Click always passes for a generated password.
             this.txtPasswordNew.Text = this.txtPasswordGenerated.Text;
             this.txtPasswordRetype.Text = this.txtPasswordNew.Text;
         }

@@ -89,7 +89,7 @@ namespace TsPowerAdmin.Tests
             Ui.Get<TextBox>(program, "txtSessionID").Text = session.Id.ToString();
             Ui.Get<TextBox>(program, "txtUsername").Text = Environment.UserName;
             Ui.Get<Label>(program, "lblSelectedTerminal").Text = "localhost";
-            Ui.Run(program, "button3_Click");
+            Ui.Run(program, "btnGetProcesses_Click");
 
             TreeView processes = Ui.Get<TreeView>(program, "tvRunningProcesses");
             Assert.Equal(new[] { "sleep", "sleep" }, processes.Nodes.Cast<TreeNode>().Select(node => node.Text));
@@ -97,7 +97,7 @@ namespace TsPowerAdmin.Tests
             Application.DoEvents();
             Assert.Equal(other, Ui.Get<TextBox>(program, "txtProcessID").Text);
 
-            Ui.Run(program, "button4_Click");
+            Ui.Run(program, "btnKillSelectedProcess_Click");
             Assert.Equal(new[] { "sleep" }, processes.Nodes.Cast<TreeNode>().Select(node => node.Text));
             Assert.DoesNotContain(SessionProcesses(), process => process["ProcessId"] == other);
         }
