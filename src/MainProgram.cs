@@ -817,7 +817,7 @@ namespace TsPowerAdmin
                 // full-server listing checks for it.
                 if (TerminalServerName != "SelectedTerminal" && Username != "" && SessionID != "")
                 {
-                    Tulos = Get_Processes.GetProcesses2(TerminalServerName);
+                    Tulos = Get_Processes.GetProcesses(TerminalServerName);
 
                     if (Tulos != null)
                     {

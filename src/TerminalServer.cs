@@ -201,7 +201,7 @@ namespace TsPowerAdmin
         /// pairs in the order GetProcess reads them, or null after showing a message when WMI
         /// can't be reached.
         /// </summary>
-        public StringCollection GetProcesses2(string ServerName)
+        public StringCollection GetProcesses(string ServerName)
         {
             StringCollection Processes = new StringCollection();
             try

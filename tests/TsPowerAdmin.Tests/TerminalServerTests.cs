@@ -50,7 +50,7 @@ namespace TsPowerAdmin.Tests
 
         private List<Dictionary<string, string>> Processes()
         {
-            return server.GetProcesses2("localhost").Cast<string>().Select(Fields).ToList();
+            return server.GetProcesses("localhost").Cast<string>().Select(Fields).ToList();
         }
 
         [Fact]
