@@ -173,36 +173,32 @@ namespace TsPowerAdmin
                         // silently.
                         int iFlags = (int)DirE.Properties["userAccountControl"].Value;
 
-                        // 0x0200 is the normal-account bit, 0x0002 disabled, 0x0010 locked out,
-                        // 0x10000 password never expires, 0x0040 password cannot change, 0x40000
-                        // smartcard required. For example, 0x10202 sets the normal, disabled and
-                        // never-expires boxes.
-                        if (Convert.ToBoolean(iFlags & 0x0200))
+                        if (Convert.ToBoolean(iFlags & (int)ActiveDirectoryConnection.AdsUserFlags.NormalAccount))
                         {
                             this.cbNormalAccount.Checked = true;
                         }
 
-                        if (Convert.ToBoolean(iFlags & 0x0002))
+                        if (Convert.ToBoolean(iFlags & (int)ActiveDirectoryConnection.AdsUserFlags.AccountDisabled))
                         {
                             this.cbAccountDisabled.Checked = true;
                         }
 
-                        if (Convert.ToBoolean(iFlags & 0x0010))
+                        if (Convert.ToBoolean(iFlags & (int)ActiveDirectoryConnection.AdsUserFlags.AccountLockedOut))
                         {
                             this.cbAccoundLocked.Checked = true;
                         }
 
-                        if (Convert.ToBoolean(iFlags & 0x10000))
+                        if (Convert.ToBoolean(iFlags & (int)ActiveDirectoryConnection.AdsUserFlags.PasswordDoesNotExpire))
                         {
                             this.cbPasswordDoesNotExpire.Checked = true;
                         }
 
-                        if (Convert.ToBoolean(iFlags & 0x0040))
+                        if (Convert.ToBoolean(iFlags & (int)ActiveDirectoryConnection.AdsUserFlags.PasswordCannotChange))
                         {
                             this.cbPasswordCantChange.Checked = true;
                         }
 
-                        if (Convert.ToBoolean(iFlags & 0x40000))
+                        if (Convert.ToBoolean(iFlags & (int)ActiveDirectoryConnection.AdsUserFlags.SmartCardRequired))
                         {
                             this.cbRequireSmartCard.Checked = true;
                         }
