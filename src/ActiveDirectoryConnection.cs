@@ -188,7 +188,7 @@ namespace TsPowerAdmin
             {
                 using DirectoryEntry DomainEntry = result.GetDirectoryEntry();
                 // Checked first because Value is null on an empty property.
-                if (DomainEntry.Properties["samaccountname"].Count.ToString() != "0")
+                if (DomainEntry.Properties["samaccountname"].Count != 0)
                 {
                     // Only an exact, case-sensitive match of the stored name is changed. True
                     // means at least one matching account got the new password.
@@ -214,7 +214,7 @@ namespace TsPowerAdmin
                 {
                     using DirectoryEntry DomainEntry = result.GetDirectoryEntry();
                     int DomainResult = DomainEntry.Properties["samaccountname"].Count;
-                    if (DomainResult.ToString() != "0")
+                    if (DomainResult != 0)
                     {
                         //Get Groups
                         object Grps = DomainEntry.Invoke("Groups", new object[] { });
@@ -224,12 +224,12 @@ namespace TsPowerAdmin
                             // read. Groups without a name are skipped.
                             using DirectoryEntry GroupDirectoryEntry = new DirectoryEntry(Group);
                             int getGroupDirectoryEntryCount = GroupDirectoryEntry.Properties["name"].Count;
-                            if (getGroupDirectoryEntryCount.ToString() != "0")
+                            if (getGroupDirectoryEntryCount != 0)
                             {
                                 // Reset for each group so a group without a description doesn't
                                 // show the previous group's text.
                                 Description = "";
-                                if (GroupDirectoryEntry.Properties["description"].Count.ToString() != "0")
+                                if (GroupDirectoryEntry.Properties["description"].Count != 0)
                                 {
                                     Description = GroupDirectoryEntry.Properties["description"].Value.ToString();
                                 }

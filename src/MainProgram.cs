@@ -89,7 +89,7 @@ namespace TsPowerAdmin
                                     // Entries without displayName are skipped. The node text is
                                     // the display name and the Tag holds samaccountname, which the
                                     // selection handler uses as the lookup key.
-                                    if (Count_displayname.ToString() != "0")
+                                    if (Count_displayname != 0)
                                     {
                                         TeN = new TreeNode(DirE.Properties["displayName"].Value.ToString());
                                         TeN.Tag = DirE.Properties["samaccountname"].Value.ToString();
@@ -126,7 +126,7 @@ namespace TsPowerAdmin
                 // only node is the "Could not find anything" placeholder, the box stays empty.
                 for (int i = 0; i < tvUserSearchResult.Nodes.Count; i++)
                 {
-                    if (tvUserSearchResult.Nodes[i].Text.ToString() != "Could not find anything")
+                    if (tvUserSearchResult.Nodes[i].Text != "Could not find anything")
                     {
                         this.txtUsersFound.Text = tvUserSearchResult.Nodes.Count.ToString() + " users found";
                     }
@@ -205,14 +205,14 @@ namespace TsPowerAdmin
 
 
                         int Count_username = DirE.Properties["samaccountname"].Count;
-                        if (Count_username.ToString() != "0")
+                        if (Count_username != 0)
                         {
                             this.txtUsername.Text = DirE.Properties["samaccountname"].Value.ToString();
                             // The parent path and the object's own path go into hidden labels.
                             // Later handlers read them as state, and btnSavePasswordChanges_Click
                             // passes lblUsersOU to ChangePassword as the user's directory path.
-                            lblOU.Text = DirE.Parent.Path.ToString();
-                            lblUsersOU.Text = DirE.Path.ToString();
+                            lblOU.Text = DirE.Parent.Path;
+                            lblUsersOU.Text = DirE.Path;
                         }
                         else
                         {
@@ -242,7 +242,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_displayName = DirE.Properties["displayName"].Count;
-                        if (Count_displayName.ToString() != "0")
+                        if (Count_displayName != 0)
                         {
                             this.txtFullname.Text = DirE.Properties["displayName"].Value.ToString();
                         }
@@ -252,7 +252,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_company = DirE.Properties["company"].Count;
-                        if (Count_company.ToString() != "0")
+                        if (Count_company != 0)
                         {
                             this.txtCompany.Text = DirE.Properties["company"].Value.ToString();
                         }
@@ -262,7 +262,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_description = DirE.Properties["description"].Count;
-                        if (Count_description.ToString() != "0")
+                        if (Count_description != 0)
                         {
                             this.txtUserDescription.Text = DirE.Properties["description"].Value.ToString();
                         }
@@ -272,7 +272,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_telephonenumber = DirE.Properties["telephonenumber"].Count;
-                        if (Count_telephonenumber.ToString() != "0")
+                        if (Count_telephonenumber != 0)
                         {
                             this.txtWorkPhone.Text = DirE.Properties["telephonenumber"].Value.ToString();
                         }
@@ -282,7 +282,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_mail = DirE.Properties["mail"].Count;
-                        if (Count_mail.ToString() != "0")
+                        if (Count_mail != 0)
                         {
                             this.txtEmail.Text = DirE.Properties["mail"].Value.ToString();
                         }
@@ -292,7 +292,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_mobile = DirE.Properties["mobile"].Count;
-                        if (Count_mobile.ToString() != "0")
+                        if (Count_mobile != 0)
                         {
                             this.txtMobilePhone.Text = DirE.Properties["mobile"].Value.ToString();
                         }
@@ -302,7 +302,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_title = DirE.Properties["title"].Count;
-                        if (Count_title.ToString() != "0")
+                        if (Count_title != 0)
                         {
                             this.txtUserTitle.Text = DirE.Properties["title"].Value.ToString();
                         }
@@ -312,7 +312,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_notes = DirE.Properties["notes"].Count;
-                        if (Count_notes.ToString() != "0")
+                        if (Count_notes != 0)
                         {
                             this.rtbUserNotes.Text = DirE.Properties["notes"].Value.ToString();
                         }
@@ -324,7 +324,7 @@ namespace TsPowerAdmin
 
 
                         int Count_department = DirE.Properties["department"].Count;
-                        if (Count_department.ToString() != "0")
+                        if (Count_department != 0)
                         {
                             this.txtDepartment.Text = DirE.Properties["department"].Value.ToString();
                         }
@@ -334,7 +334,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_profilepath = DirE.Properties["profilepath"].Count;
-                        if (Count_profilepath.ToString() != "0")
+                        if (Count_profilepath != 0)
                         {
                             this.txtProfilePath.Text = DirE.Properties["profilepath"].Value.ToString();
                         }
@@ -344,7 +344,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_scriptpath = DirE.Properties["scriptpath"].Count;
-                        if (Count_scriptpath.ToString() != "0")
+                        if (Count_scriptpath != 0)
                         {
                             this.txtLogonScript.Text = DirE.Properties["scriptpath"].Value.ToString();
                         }
@@ -354,7 +354,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_homedirectory = DirE.Properties["homedirectory"].Count;
-                        if (Count_homedirectory.ToString() != "0")
+                        if (Count_homedirectory != 0)
                         {
                             this.txtHomeDirectory.Text = DirE.Properties["homedirectory"].Value.ToString();
                         }
@@ -364,7 +364,7 @@ namespace TsPowerAdmin
                         }
 
                         int Count_homedrive = DirE.Properties["homedrive"].Count;
-                        if (Count_homedrive.ToString() != "0")
+                        if (Count_homedrive != 0)
                         {
                             this.txtHomeDrive.Text = DirE.Properties["homedrive"].Value.ToString();
                         }
@@ -481,7 +481,7 @@ namespace TsPowerAdmin
 
                     for (int i = 0; i < Tulos.Count; i++)
                     {
-                        zreturn = Tulos[i].ToString();
+                        zreturn = Tulos[i];
                         // "1722" is skipped as a non-session result from GetSessionInfo. It is
                         // filtered out so it never shows up as a node or as a "not connected"
                         // comment.
@@ -903,8 +903,6 @@ namespace TsPowerAdmin
 
         private void btnGeneratePassword_Click(object sender, EventArgs e)
         {
-            PasswordGenerator PSG = new PasswordGenerator();
-
             if (rbPasswordBasic.Checked)
             {
                 txtPasswordGenerated.Text = PasswordGenerator.GenerateBasic();

@@ -18,10 +18,6 @@ namespace TsPowerAdmin
 
         private static readonly RNGCryptoServiceProvider Random = new RNGCryptoServiceProvider();
 
-        public PasswordGenerator()
-        {
-        }
-
         public static string GenerateBasic()
         {
             return Generate(7, 7, LowerCase, UpperCase);
